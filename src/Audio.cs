@@ -1,0 +1,26 @@
+using UnityEngine;
+
+public class Audio : MonoBehaviour {
+
+	public static Audio instance;
+
+	public Audio(){
+	}
+
+	// Use this for initialization
+	void Awake () {
+		// A later Awake replaces the shared instance.
+		instance = this;
+	}
+	public void PlaySound(AudioClip clip, float volume, Vector3 position) {
+		GameObject gameObject = new GameObject("SOUND_" + clip.name);
+		gameObject.transform.position = position;
+		gameObject.transform.SetParent(transform);
+		AudioSource audioSource = gameObject.AddComponent<AudioSource>();
+		// The extra second lets playback finish before the temporary object is destroyed.
+		Destroy(audioSource.gameObject, clip.length + 1f);
+		audioSource.clip = clip;
+		audioSource.volume = volume;
+		audioSource.Play ();
+	}
+}
