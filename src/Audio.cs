@@ -4,9 +4,6 @@ public class Audio : MonoBehaviour {
 
 	public static Audio instance;
 
-	public Audio(){
-	}
-
 	// Use this for initialization
 	void Awake () {
 		// A later Awake replaces the shared instance.
