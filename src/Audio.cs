@@ -10,10 +10,10 @@ public class Audio : MonoBehaviour {
 		instance = this;
 	}
 	public void PlaySound(AudioClip clip, float volume, Vector3 position) {
-		GameObject gameObject = new GameObject("SOUND_" + clip.name);
-		gameObject.transform.position = position;
-		gameObject.transform.SetParent(transform);
-		AudioSource audioSource = gameObject.AddComponent<AudioSource>();
+		GameObject soundObject = new GameObject("SOUND_" + clip.name);
+		soundObject.transform.position = position;
+		soundObject.transform.SetParent(transform);
+		AudioSource audioSource = soundObject.AddComponent<AudioSource>();
 		// The extra second lets playback finish before the temporary object is destroyed.
 		Destroy(audioSource.gameObject, clip.length + 1f);
 		audioSource.clip = clip;
